@@ -1,0 +1,9 @@
+/*
+ * Bundles read-only lists of pool groups and actions with a whole-number cooldown into one
+ * immutable record.
+ */
+using System.Collections.Generic;
+
+namespace ElvaVel.Core.Features.Minecraft;
+
+public sealed record PoolOverview(IReadOnlyList<PoolGroup> Groups, IReadOnlyList<PoolAction> Actions, int CooldownMinutes);

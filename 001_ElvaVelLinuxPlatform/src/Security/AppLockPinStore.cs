@@ -79,7 +79,7 @@ public sealed class AppLockPinStore
 
         var matches = await Task.Run(() => PinHash.Verify(pin, hash), cancellationToken).ConfigureAwait(false);
 
-        return matches ? PinCheck.Matches : PinCheck.Mismatch;
+        return matches ? PinCheck.Correct : PinCheck.Wrong;
     }
 
     public Task ClearAsync(CancellationToken cancellationToken = default)

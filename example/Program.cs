@@ -3,7 +3,13 @@
  * that the build holds so far. The stand-in server's address comes from the first argument or
  * ELVAVEL_SERVER (default: this machine's loopback).
  */
+using System.Globalization;
+using ElvaVel.Core.Api;
+using ElvaVel.Core.Content;
 using ElvaVel.Core.Layout;
+using ElvaVel.Core.Localization;
+using ElvaVel.Core.Security;
+using ElvaVel.Core.Settings;
 using ElvaVel.Linux.Platform.Desktop;
 using ElvaVel.Linux.Platform.Security;
 using ElvaVel.Stubs;
@@ -40,6 +46,67 @@ Console.WriteLine($"P3 cleared: has PIN {await pins.HasPinAsync()}, verify {awai
 secrets.Available = false;
 Console.WriteLine($"P3 Secret Service switched off: available {await pins.IsAvailableAsync()}");
 
-// C11: card grid layout.
-var columns = CardGrid.Columns(490, 150, 20);
-Console.WriteLine($"C11 columns {columns}, item width {CardGrid.ItemWidth(490, columns, 20)}, height {CardGrid.TotalHeight([100, 100], 20)}");
+
+// C5: ETag cache; with capacity 2 the third body evicts the oldest.
+var cache = new InMemoryEtagCache(capacity: 2);
+foreach (var (key, minute) in new[] { ("news", 1), ("events", 2), ("forum", 3) })
+    cache.Store(key, new EtagEntry($"\"v{minute}\"", "[]"u8.ToArray(), "application/json", now.AddMinutes(minute)));
+Console.WriteLine($"C5 cached {cache.Count}, news kept {cache.TryGet("news", out _)}, forum ETag {(cache.TryGet("forum", out var hit) ? hit.ETag : "-")}");
+
+// C7: parse a post (relative links resolve against the site) and flatten it to plain text.
+const string post = "<h2>Clan night</h2><p>Bring <b>friends</b>, read the <a href='/t/1'>rules</a>.</p>"
+    + "<ul><li>Maps</li><li>Teams<ul><li>Red</li></ul></li></ul>"
+    + "<img src='https://media.example.org/banner.png' alt='Banner'><img src='https://other.example.net/meme.png' alt='Meme'>"
+    + "<details><summary>Result</summary>5:3 for Red</details><table><tr><th>Team</th><th>Points</th></tr><tr><td>Red</td><td>5</td></tr></table>";
+var doc = new HtmlContentParser(new ContentPolicy("media.example.org"), new Uri("https://example.org/")).Parse(post);
+Console.WriteLine($"C7 blocks: {string.Join(", ", doc.Blocks.Select(b => b is MediaLinkBlock m ? $"MediaLinkBlock({m.Kind} {m.Target.Host})" : b.GetType().Name))}");
+Console.WriteLine($"C7 link: {((LinkInline)((ParagraphBlock)doc.Blocks[1]).Inlines[3]).Target}");
+Console.WriteLine("C7 plain text:\n" + doc.ToPlainText());
+Console.WriteLine($"C7 HtmlText.ToPlain(post, 30): {HtmlText.ToPlain(post, 30)}");
+
+// C8: settings saved to and reloaded from a temp file, the language resolved, the window fitted.
+var settingsDir = Path.Combine(Path.GetTempPath(), $"elvavel-{Guid.NewGuid():N}");
+var settingsStore = new JsonFileSettingsStore(Path.Combine(settingsDir, "settings.json"));
+Console.WriteLine($"C8 no file: language {(await settingsStore.LoadAsync()).Language}");
+await settingsStore.SaveAsync(new AppSettings { Language = "fr", AppLock = true, AppLockMinutes = 5, Window = new WindowPlacement(1500, 900, 800, 700, false) });
+var settings = await settingsStore.LoadAsync();
+var italian = CultureInfo.GetCultureInfo("it-IT");
+Console.WriteLine($"C8 reloaded: language {settings.Language} -> {LanguageResolver.Resolve(settings.Language, italian)}, system on it-IT -> {LanguageResolver.Resolve(LanguageResolver.System, italian)}");
+Console.WriteLine($"C8 window {settings.Window} fitted into 1920x1040: {settings.Window!.FitInto(0, 0, 1920, 1040)}");
+Directory.Delete(settingsDir, recursive: true);
+
+// C9: the app lock from those settings, away for 6 minutes; the PIN payload passes NoPayloadProtection unchanged.
+var clock = now;
+var appLock = new AppLock(() => clock) { Enabled = settings.AppLock, IdleTimeout = TimeSpan.FromMinutes(settings.AppLockMinutes) };
+Console.Write($"C9 start locked {appLock.OnStart()}");
+appLock.Unlock();
+appLock.OnLeft();
+clock += TimeSpan.FromMinutes(2);
+Console.Write($", back after 2 min locked {appLock.OnReturned()}");
+appLock.OnLeft();
+clock += TimeSpan.FromMinutes(6);
+Console.Write($", back after 6 min locked {appLock.OnReturned()}");
+var pinPayload = await NoPayloadProtection.Instance.UnprotectAsync(await NoPayloadProtection.Instance.ProtectAsync("4711"u8.ToArray()));
+appLock.Unlock();
+Console.WriteLine($", payload {System.Text.Encoding.UTF8.GetString(pinPayload)} unlocks: locked {appLock.IsLocked}");
+
+// C10: localized errors through a frontend's (here dictionary-backed) localizer.
+var localizer = new DictionaryLocalizer(new()
+{
+    [StringKeys.ForError("not_found")] = "Nicht gefunden.",
+    [StringKeys.ForError("unknown_error")] = "Unbekannter Fehler.",
+});
+Console.WriteLine($"C10 not_found: {localizer.GetError("not_found")} / no_such_code: {localizer.GetError("no_such_code")}");
+
+// C11: card grid layout for two widths.
+foreach (var width in new[] { 490.0, 1000.0 })
+{
+    var gridColumns = CardGrid.Columns(width, 150, 20);
+    Console.WriteLine($"C11 width {width}: columns {gridColumns}, item width {CardGrid.ItemWidth(width, gridColumns, 20)}");
+}
+
+/// <summary>The frontend's UI text, here from a dictionary; a missing key comes back unchanged.</summary>
+internal sealed class DictionaryLocalizer(Dictionary<string, string> texts) : ILocalizer
+{
+    public string GetString(string key) => texts.GetValueOrDefault(key, key);
+}

@@ -25,6 +25,12 @@ public sealed partial class AppLock
     {
     }
 
+    /// <summary>Measures the away time with <paramref name="clock"/>.</summary>
+    public AppLock(Func<DateTimeOffset> clock)
+    {
+        _clock = clock;
+    }
+
     /// <summary>Whether the PIN lock is enabled.</summary>
     public bool Enabled { get; set; }
 

@@ -1,10 +1,12 @@
 /*
  * The start of both libraries: creates the real classes and runs each job of ../shared/jobs.md
- * that the build holds so far. The stand-in server's address comes from the first argument or
- * ELVAVEL_SERVER (default: this machine's loopback).
+ * that the build holds so far. The stand-in community site listens on the address given as first
+ * argument or in ELVAVEL_SERVER, else on a free loopback port.
  */
 using System.Globalization;
 using ElvaVel.Core.Api;
+using ElvaVel.Core.Auth;
+using ElvaVel.Core.Config;
 using ElvaVel.Core.Content;
 using ElvaVel.Core.Layout;
 using ElvaVel.Core.Localization;
@@ -14,8 +16,9 @@ using ElvaVel.Linux.Platform.Desktop;
 using ElvaVel.Linux.Platform.Security;
 using ElvaVel.Stubs;
 
-var server = new Uri(args.FirstOrDefault() ?? Environment.GetEnvironmentVariable("ELVAVEL_SERVER") ?? "http://localhost:5080/");
-Console.WriteLine($"stand-in server: {server}");
+var serverSetting = args.FirstOrDefault() ?? Environment.GetEnvironmentVariable("ELVAVEL_SERVER");
+await using var site = new StandInCommunitySite("elvavel-example", serverSetting is null ? null : new Uri(serverSetting));
+Console.WriteLine($"stand-in community site: {site.Address}");
 
 // P1, P2: the xdg-open / xdg-mime stand-ins from stubs/ lie beside this program; put them first on
 // PATH and let xdg-open record what it is given.
@@ -46,6 +49,35 @@ Console.WriteLine($"P3 cleared: has PIN {await pins.HasPinAsync()}, verify {awai
 secrets.Available = false;
 Console.WriteLine($"P3 Secret Service switched off: available {await pins.IsAvailableAsync()}");
 
+// C1, C2: browser login against the stand-in site; the stand-in browser follows the authorize
+// address, the site redirects to the loopback listener, and the code is traded for a token.
+var environment = new ElvaVelEnvironment(site.ClientId, site.AuthorizeUrl);
+Console.WriteLine("C2 " + AppLoginFlow.BuildAuthorizeUri(environment, new Uri("http://127.0.0.1:8400/callback"), "challenge", "state", ["read", "read", "write"], "  ").AbsoluteUri);
+var tokens = new InMemoryTokenStore();
+using var api = new HttpClient(new ElvaVelHttpHandler(tokens)) { BaseAddress = site.ApiBase };
+var login = new AppLoginFlow(environment, api, new StandInBrowser(), tokens);
+var token = await login.LoginAsync(["events:read", "events:rsvp"], "example");
+Console.WriteLine($"C1 signed in as {token.UserName} (id {token.UserId}), scopes {string.Join(' ', token.Scopes)}, stored {await tokens.GetAsync() == token}");
+using (var listed = await api.GetAsync("events"))
+    Console.WriteLine($"C1 GET events with the stored token: {(int)listed.StatusCode} {await listed.Content.ReadAsStringAsync()}");
+using (var anonymous = new HttpRequestMessage(HttpMethod.Get, "events"))
+{
+    anonymous.Options.Set(ElvaVelHttpHandler.SkipAuthorization, true);
+    using var refused = await api.SendAsync(anonymous);
+    Console.WriteLine($"C1 GET events without it: {await ApiProblem.FromResponseAsync(refused)}");
+}
+foreach (var (label, query) in new[] { ("provider error", "error=access_denied&error_description=Cancelled%20by%20the%20user&state={0}"), ("wrong state", "code=ABC&state=forged") })
+{
+    site.NextRedirectQuery = state => string.Format(query, state);
+    try
+    {
+        await login.LoginAsync(["events:read"], null);
+    }
+    catch (AppLoginException e)
+    {
+        Console.WriteLine($"C1 {label}: {e.Message}");
+    }
+}
 
 // C5: ETag cache; with capacity 2 the third body evicts the oldest.
 var cache = new InMemoryEtagCache(capacity: 2);

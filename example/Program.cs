@@ -4,10 +4,13 @@
  * argument or in ELVAVEL_SERVER, else on a free loopback port.
  */
 using System.Globalization;
+using System.Text.Json.Nodes;
 using ElvaVel.Core.Api;
+using ElvaVel.Core.Api.Generated;
 using ElvaVel.Core.Auth;
 using ElvaVel.Core.Config;
 using ElvaVel.Core.Content;
+using ElvaVel.Core.Features.Events;
 using ElvaVel.Core.Layout;
 using ElvaVel.Core.Localization;
 using ElvaVel.Core.Security;
@@ -77,6 +80,29 @@ foreach (var (label, query) in new[] { ("provider error", "error=access_denied&e
     {
         Console.WriteLine($"C1 {label}: {e.Message}");
     }
+}
+
+// C3, C4, C6: the generated client over the signed-in HttpClient; EventService lists a window,
+// shows one event and answers it; an unknown id comes back as GeneratedApiException / ApiProblem.
+var soon = DateTimeOffset.UtcNow.Date.AddDays(1);
+var raid = site.AddEvent(new JsonObject { ["title"] = "Raid night", ["starts_at"] = soon.AddHours(19).ToString("O"), ["max_participants"] = 10 });
+site.AddEvent(new JsonObject { ["title"] = "Clan meeting", ["starts_at"] = soon.AddDays(3).AddHours(18).ToString("O"), ["location"] = new JsonObject { ["label"] = "Voice channel" } });
+site.AddEvent(new JsonObject { ["title"] = "Next season", ["starts_at"] = soon.AddDays(90).ToString("O") });
+var events = new EventService(new ElvaVelApiClient(api));
+var window = await events.ListAsync(DateTimeOffset.UtcNow, 30);
+Console.WriteLine($"C6 events in the next 30 days: {string.Join(", ", window.Items.Select(e => $"{e.Title} ({e.Location ?? "-"})"))}; more {window.HasMore}");
+var shown = await events.GetAsync(raid);
+Console.WriteLine($"C6 show {raid}: {shown.Title}, {EventTimes.Range(shown.StartsAt!.Value, shown.EndsAt, CultureInfo.GetCultureInfo("en-GB"), TimeZoneInfo.Utc)}, max {shown.MaxParticipants}");
+Console.WriteLine($"C6 answer Yes -> {await events.RespondAsync(raid, Rsvp.Yes, "bringing snacks")}, then No -> {await events.RespondAsync(raid, Rsvp.No)}; yes count now {(await events.GetAsync(raid)).YesCount}");
+var grid = MonthGrid.Build(soon.Year, soon.Month, window.Items, DateOnly.FromDateTime(DateTime.UtcNow), TimeZoneInfo.Utc);
+Console.WriteLine($"C6 month grid from {grid[0].Date:yyyy-MM-dd}: {grid.Count} cells, {grid.Sum(d => d.Events.Count)} events placed");
+try
+{
+    await events.GetAsync("999");
+}
+catch (GeneratedApiException<Response659> e)
+{
+    Console.WriteLine($"C3 unknown event: GeneratedApiException<Response659> \"{e.Message}\" status {e.StatusCode}; C4 ApiProblem {ApiProblem.Parse(e.Response, e.StatusCode)}");
 }
 
 // C5: ETag cache; with capacity 2 the third body evicts the oldest.

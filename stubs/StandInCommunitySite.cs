@@ -9,7 +9,11 @@
  *   redirect address and that SHA-256 of code_verifier matches the code_challenge the authorize
  *   request carried; otherwise 400 with an OAuth error body.
  * - Every other v1 path needs an issued token as bearer token, else 401 with a JSON error body.
- *   GET v1/events lists the events the site stores; unknown paths give 404.
+ * - GET v1/events lists the stored events that start between from and to (dates, both included),
+ *   ordered by start, per_page at a time, with an opaque cursor for the next page. GET
+ *   v1/events/{id} shows one; POST v1/events/{id}/rsvp stores the signed-in member's answer,
+ *   refusing "yes" with 422 once max_participants said yes. Each event carries its RSVP counts and
+ *   the caller's own answer. An unknown id or path gives 404.
  */
 using System.Net;
 using System.Security.Cryptography;
@@ -25,6 +29,7 @@ public sealed class StandInCommunitySite : IAsyncDisposable
     private readonly Dictionary<string, Grant> _codes = new(StringComparer.Ordinal);
     private readonly Dictionary<string, (string Id, string Name)> _tokens = new(StringComparer.Ordinal);
     private readonly List<JsonObject> _events = new();
+    private readonly Dictionary<(string Event, string Member), JsonObject> _rsvps = new();
     private readonly Task _serving;
 
     public StandInCommunitySite(string clientId, Uri? address = null)
@@ -82,12 +87,16 @@ public sealed class StandInCommunitySite : IAsyncDisposable
 
             using var response = context.Response;
             var path = context.Request.Url!.AbsolutePath[Address.AbsolutePath.Length..];
+            var segments = path.Split('/');
+            var member = Bearer(context.Request);
             var (status, body) = (context.Request.HttpMethod, path) switch
             {
                 ("GET", "oauth/authorize") => Authorize(context),
                 ("POST", "v1/auth/app/token") => IssueToken(await ReadJsonAsync(context.Request).ConfigureAwait(false)),
-                (_, _) when !SignedIn(context.Request) => (401, new JsonObject { ["code"] = "unauthenticated", ["message"] = "A valid bearer token is required." }),
-                ("GET", "v1/events") => (200, new JsonObject { ["data"] = new JsonArray(_events.Select(e => e.DeepClone()).ToArray()), ["meta"] = new JsonObject { ["next_cursor"] = null } }),
+                (_, _) when member is null => (401, new JsonObject { ["code"] = "unauthenticated", ["message"] = "A valid bearer token is required." }),
+                ("GET", "v1/events") => ListEvents(context.Request.QueryString, member.Value.Id),
+                ("GET", _) when segments is ["v1", "events", var id] && FindEvent(id) is { } found => (200, new JsonObject { ["data"] = Present(found, member.Value.Id) }),
+                ("POST", _) when segments is ["v1", "events", var id, "rsvp"] && FindEvent(id) is { } found => Answer(found, member.Value.Id, await ReadJsonAsync(context.Request).ConfigureAwait(false)),
                 _ => (404, new JsonObject { ["code"] = "not_found", ["message"] = $"No route for {context.Request.HttpMethod} {path}." }),
             };
             response.StatusCode = status;
@@ -160,11 +169,67 @@ public sealed class StandInCommunitySite : IAsyncDisposable
         });
     }
 
-    private bool SignedIn(HttpListenerRequest request)
+    private (string Id, string Name)? Bearer(HttpListenerRequest request)
     {
         var header = request.Headers["Authorization"];
-        return header is not null && header.StartsWith("Bearer ", StringComparison.Ordinal) && _tokens.ContainsKey(header["Bearer ".Length..]);
+        return header is not null && header.StartsWith("Bearer ", StringComparison.Ordinal) && _tokens.TryGetValue(header["Bearer ".Length..], out var member) ? member : null;
     }
+
+    /// <summary>Stores an event from the given fields (title, starts_at, ends_at, max_participants, ...) and returns its new id.</summary>
+    public string AddEvent(JsonObject fields)
+    {
+        var id = (_events.Count + 1).ToString(System.Globalization.CultureInfo.InvariantCulture);
+        fields["id"] = id;
+        _events.Add(fields);
+        return id;
+    }
+
+    private JsonObject? FindEvent(string id) => _events.FirstOrDefault(e => (string?)e["id"] == id);
+
+    private static DateTimeOffset? StartOf(JsonObject e) => DateTimeOffset.TryParse((string?)e["starts_at"], System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeUniversal, out var at) ? at : null;
+
+    private (int, JsonObject) ListEvents(System.Collections.Specialized.NameValueCollection query, string memberId)
+    {
+        var from = DateOnly.TryParse(query["from"], System.Globalization.CultureInfo.InvariantCulture, out var f) ? f : DateOnly.MinValue;
+        var to = DateOnly.TryParse(query["to"], System.Globalization.CultureInfo.InvariantCulture, out var t) ? t : DateOnly.MaxValue;
+        var perPage = int.TryParse(query["per_page"], out var n) && n > 0 ? n : 15;
+        var offset = int.TryParse(query["cursor"], out var o) && o > 0 ? o : 0;
+        var window = _events
+            .Where(e => StartOf(e) is { } at && DateOnly.FromDateTime(at.UtcDateTime) >= from && DateOnly.FromDateTime(at.UtcDateTime) <= to)
+            .OrderBy(e => StartOf(e))
+            .ToList();
+        var page = window.Skip(offset).Take(perPage).Select(e => (JsonNode?)Present(e, memberId)).ToArray();
+        var next = offset + perPage < window.Count ? (offset + perPage).ToString(System.Globalization.CultureInfo.InvariantCulture) : null;
+        return (200, new JsonObject { ["data"] = new JsonArray(page), ["meta"] = new JsonObject { ["next_cursor"] = next } });
+    }
+
+    private int Count(string eventId, string status) => _rsvps.Count(r => r.Key.Event == eventId && (string?)r.Value["status"] == status);
+
+    private JsonObject Present(JsonObject stored, string memberId)
+    {
+        var e = (JsonObject)stored.DeepClone();
+        var id = (string)stored["id"]!;
+        e["rsvp_counts"] = new JsonObject { ["yes"] = Count(id, "yes"), ["maybe"] = Count(id, "maybe"), ["no"] = Count(id, "no") };
+        e["my_rsvp"] = _rsvps.TryGetValue((id, memberId), out var mine) ? mine.DeepClone() : null;
+        return e;
+    }
+
+    private (int, JsonObject) Answer(JsonObject stored, string memberId, JsonObject? request)
+    {
+        var id = (string)stored["id"]!;
+        var status = request?["status"] is JsonValue value && value.TryGetValue(out string? text) ? text : null;
+        if (status is not ("yes" or "maybe" or "no"))
+            return (422, Invalid("validation_failed", "The status must be yes, maybe or no."));
+        var othersYes = _rsvps.Count(r => r.Key.Event == id && r.Key.Member != memberId && (string?)r.Value["status"] == "yes");
+        if (status == "yes" && (int?)stored["max_participants"] is { } max && othersYes >= max)
+            return (422, Invalid("event_full", "All places for this event are taken."));
+        var answer = new JsonObject { ["status"] = status, ["comment"] = request?["comment"]?.DeepClone() };
+        _rsvps[(id, memberId)] = answer;
+        return (200, new JsonObject { ["data"] = answer.DeepClone() });
+    }
+
+    private static JsonObject Invalid(string code, string message)
+        => new() { ["code"] = code, ["message"] = message, ["errors"] = new JsonObject { ["status"] = new JsonArray(message) } };
 
     private static JsonObject OAuthError(string error, string description)
         => new() { ["error"] = error, ["error_description"] = description };

@@ -40,3 +40,9 @@ public sealed record ApplicationForm(
     int MinAge,
     IReadOnlyList<FormQuestion> Questions,
     IReadOnlyList<FormRule> Rules);
+
+/// <summary>One question of the form; the form only lists it.</summary>
+public sealed record FormQuestion;
+
+/// <summary>One rule of the form; the form only lists it.</summary>
+public sealed record FormRule;

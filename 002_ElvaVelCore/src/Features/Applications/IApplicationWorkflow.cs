@@ -14,9 +14,12 @@ public sealed record ApplicationDetail(
     IReadOnlyList<ApplicationTask> Tasks,
     IReadOnlyDictionary<string, int> ActivityMinutes,
     IReadOnlyList<ApplicationTimelineEntry> Timeline,
-    IReadOnlyList<ApplicationNote> Messages,
+    IReadOnlyList<ApplicationMessage> Messages,
     ApplicationVoteState Vote,
     DateTimeOffset? TrialEndsAt,
     DateTimeOffset? VoteEndsAt,
     bool CanVote,
     string? MyVote);
+
+/// <summary>One task of the application; the detail only lists it.</summary>
+public sealed record ApplicationTask;

@@ -29,3 +29,9 @@ public sealed record MatchDraft(
     IReadOnlyList<MatchPlayerDraft>? Players = null,
     IReadOnlyList<MatchLinkDraft>? Links = null,
     IReadOnlyList<MatchAttachment>? Attachments = null);
+
+/// <summary>One map of a match draft; the draft only lists it.</summary>
+public sealed record MatchMapDraft;
+
+/// <summary>One player of a match draft; the draft only lists it.</summary>
+public sealed record MatchPlayerDraft;

@@ -32,3 +32,9 @@ public sealed record MemberMinecraft(
     int MatchesWon,
     int ParkourCourses,
     int Awards);
+
+/// <summary>The member a profile belongs to; the profile only carries it.</summary>
+public sealed record MemberSummary;
+
+/// <summary>A badge the member earned; the profile only lists it.</summary>
+public sealed record MemberBadge;

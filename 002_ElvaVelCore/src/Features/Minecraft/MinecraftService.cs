@@ -48,3 +48,13 @@ public sealed record MinecraftGroupOverview(
     IReadOnlyList<MinecraftGroupMapping> Mappings,
     IReadOnlyList<string> ManagedGroups,
     IReadOnlyList<MinecraftRetiredGroup> RetiredGroups);
+
+/// <summary>Rules the Minecraft screens share.</summary>
+public static class MinecraftService
+{
+    /// <summary>
+    /// The Java port must be written next to the address unless it is the game's default, 25565,
+    /// which clients fill in themselves.
+    /// </summary>
+    public static bool ShowJavaPort(int port) => port != 25565;
+}

@@ -7,3 +7,9 @@ using System.Collections.Generic;
 namespace ElvaVel.Core.Features.Minecraft;
 
 public sealed record PoolOverview(IReadOnlyList<PoolGroup> Groups, IReadOnlyList<PoolAction> Actions, int CooldownMinutes);
+
+/// <summary>One group of the pool; the overview only carries it.</summary>
+public sealed record PoolGroup;
+
+/// <summary>One action the pool offers; the overview only carries it.</summary>
+public sealed record PoolAction;

@@ -59,3 +59,8 @@ public sealed record ModWarning(
 	bool Active,
 	DateTimeOffset? CreatedAt,
 	DateTimeOffset? ExpiresAt);
+
+/// <summary>
+/// A member as moderation shows them in reports, warnings and bans.
+/// </summary>
+public sealed record ModPerson;

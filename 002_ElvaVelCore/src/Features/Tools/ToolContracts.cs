@@ -20,3 +20,9 @@ public sealed record ToolDocument(string Html, string Theme, string Locale, int?
 public sealed record ToolAsset(string Name, string Mime, long Size, int? Width, int? Height, string Hash);
 public sealed record ToolAssetContent(string Mime, byte[] Bytes);
 public sealed record ToolDataPage(JsonNode Items, bool Truncated);
+
+/// <summary>The game a tool belongs to; summaries and groups only carry it.</summary>
+public sealed record ToolGame;
+
+/// <summary>The squad a tool belongs to; summaries only carry it.</summary>
+public sealed record ToolSquad;

@@ -10,7 +10,14 @@ using ElvaVel.Core.Api.Generated;
 using ElvaVel.Core.Auth;
 using ElvaVel.Core.Config;
 using ElvaVel.Core.Content;
+using ElvaVel.Core.Features.Account;
+using ElvaVel.Core.Features.Admin;
+using ElvaVel.Core.Features.Applications;
+using ElvaVel.Core.Features.Control;
 using ElvaVel.Core.Features.Events;
+using ElvaVel.Core.Features.Minecraft;
+using ElvaVel.Core.Features.Moderation;
+using ElvaVel.Core.Features.News;
 using ElvaVel.Core.Layout;
 using ElvaVel.Core.Localization;
 using ElvaVel.Core.Security;
@@ -104,6 +111,83 @@ catch (GeneratedApiException<Response659> e)
 {
     Console.WriteLine($"C3 unknown event: GeneratedApiException<Response659> \"{e.Message}\" status {e.StatusCode}; C4 ApiProblem {ApiProblem.Parse(e.Response, e.StatusCode)}");
 }
+
+// C12: a profile with some scopes, global permissions and a squad-only permission decides which
+// admin areas (read-only without the write scope) and web links it gets; the form values bag.
+var me = new UserProfile(["gallery:manage", "news:write", "servers:read", "roles:read", "uploads:manage"],
+    new HashSet<string> { "news.publish", "uploads.manage", "roles.view" },
+    new Dictionary<string, IReadOnlySet<string>> { ["7"] = new HashSet<string> { "gallery.manage", "servers.manage" } });
+Console.WriteLine($"C12 admin areas: {string.Join(", ", AdminAreas.VisibleTo(me).Select(a => a.Key + (a.IsWritableBy(me) ? "" : " (read-only)")))}");
+Console.WriteLine($"C12 web links: {string.Join(", ", AdminWebLinks.For(me).Select(l => l.Key))}; still on the web: {string.Join(", ", AdminWebLinks.RemainingFor(me).Select(l => l.Key))}");
+var servers = AdminAreas.Find("servers")!;
+Console.WriteLine($"C12 find servers: {servers.Fields.Count} fields, query types {string.Join("/", servers.Fields.Single(f => f.Key == "query_type").Choices!.Select(c => c.Label))}, path {AdminArea.PathFor(servers.DetailPath!, "a/b")}");
+var formValues = new AdminFormValues { ["name"] = "Survival", ["production"] = true };
+Console.WriteLine($"C12 form values: name {formValues.Text("name")}, production {formValues.Flag("production")}, name as flag {formValues.Flag("name")}");
+
+// C13: gallery moderation and upload administration against the stand-in site.
+site.AddAlbum(new JsonObject { ["slug"] = "screens", ["title"] = "Screenshots", ["can_manage"] = true });
+site.AddAlbum(new JsonObject { ["slug"] = "wall", ["title"] = "Open wall", ["requires_approval"] = false, ["can_manage"] = true });
+site.AddGalleryItem("screens", new JsonObject { ["caption"] = "Base at night", ["user"] = new JsonObject { ["name"] = "Bo" }, ["created_at"] = "2026-12-20T10:00:00Z" });
+site.AddGalleryItem("screens", new JsonObject { ["caption"] = "Spawn", ["user"] = new JsonObject { ["name"] = "Cy" }, ["created_at"] = "2026-12-19T10:00:00Z" });
+site.AddGalleryItem("wall", new JsonObject { ["caption"] = "Meme", ["created_at"] = "2026-12-18T10:00:00Z" });
+var media = new MediaAdminService(api);
+var pending = await media.PendingAsync();
+Console.WriteLine($"C13 may moderate {MediaAdminService.CanModerateGallery(me)}, manage uploads {MediaAdminService.CanManageUploads(me)}; pending: {string.Join(", ", pending.Select(i => $"{i.Caption} by {i.Uploader} in {i.AlbumTitle}"))}");
+await media.ApproveAsync(pending[0].Id);
+await media.RejectAsync(pending[1].Id);
+Console.WriteLine($"C13 approved {pending[0].Caption}, rejected {pending[1].Caption}; pending now {(await media.PendingAsync()).Count}");
+var logo = site.AddUpload(new JsonObject { ["title"] = "Clan logo", ["user"] = new JsonObject { ["name"] = "Bo" }, ["bytes"] = 2_400_000 });
+site.AddUpload(new JsonObject { ["original_name"] = "rules.pdf", ["user"] = new JsonObject { ["name"] = "Ada" }, ["bytes"] = 600_000 });
+site.AddUploadReport(logo, new JsonObject { ["reason"] = "copyright", ["reporter"] = new JsonObject { ["name"] = "Cy" } });
+var reports = await media.ReportsAsync(handled: false);
+Console.WriteLine($"C13 open reports: {string.Join(", ", reports.Select(r => $"{r.Title} ({r.Reason}, by {r.Reporter})"))}");
+var storageBefore = await media.StorageAsync();
+await media.ResolveAsync(reports[0].Id, delete: true);
+var storage = await media.StorageAsync();
+Console.WriteLine($"C13 resolved: open {(await media.ReportsAsync(false)).Count}, handled {string.Join(", ", (await media.ReportsAsync(true)).Select(r => r.Resolution))}; storage {storageBefore.Uploads} uploads -> {storage.Uploads}, {MinecraftMapGeometry.FormatBytes(storage.Bytes)}, top {string.Join(", ", storage.Users.Select(u => $"{u.Name} {u.Bytes}"))}");
+
+// C14: console history, a config template read, built with one invalid field and applied, diff lines.
+var history = new CommandHistory(capacity: 2);
+foreach (var command in new[] { "list", "list", "say hi", "whitelist reload" })
+    history.Add(command);
+Console.WriteLine($"C14 history {string.Join(" | ", history.Items)}; up {history.Previous()}, up {history.Previous()}, down {history.Next()}, down '{history.Next()}'");
+site.AddConfigTemplate("survival", "server-properties", new JsonObject
+{
+    ["key"] = "server-properties", ["label"] = "Server properties",
+    ["fields"] = new JsonArray(
+        new JsonObject { ["name"] = "motd", ["type"] = "text", ["label"] = "Message of the day" },
+        new JsonObject { ["name"] = "max-players", ["type"] = "number", ["min"] = 1, ["max"] = 200 },
+        new JsonObject { ["name"] = "difficulty", ["type"] = "select", ["options"] = new JsonArray("peaceful", "easy", "normal", "hard") },
+        new JsonObject { ["name"] = "rcon.password", ["type"] = "password" }),
+}, new JsonObject { ["motd"] = "Welcome", ["max-players"] = 20, ["difficulty"] = "easy", ["rcon.password"] = "secret" });
+var templates = new ConfigTemplateService(api);
+var form = await templates.GetAsync("survival", "server-properties");
+Console.WriteLine($"C14 template {form.Label}: {string.Join(", ", form.Fields.Select(f => $"{f.Name}:{f.Type}"))}; values {string.Join(", ", form.Values.Select(v => $"{v.Key}={v.Value}"))}; password set {string.Join(", ", form.PasswordSet)}");
+var (values, invalid) = ConfigTemplateService.Build(form.Fields, new Dictionary<string, TemplateInput>
+{
+    ["motd"] = new("Raid tonight"), ["max-players"] = new("500"), ["difficulty"] = new("hard"),
+});
+Console.WriteLine($"C14 built {string.Join(", ", values.Select(v => $"{v.Key}={v.Value}"))}; invalid {string.Join(", ", invalid)}");
+Console.WriteLine($"C14 apply: {await templates.ApplyAsync("survival", "server-properties", values, ConfigAfter.Restart, " nightly ")}; motd now {(await templates.GetAsync("survival", "server-properties")).Values["motd"]}");
+Console.WriteLine($"C14 diff: {string.Join(" / ", new[] { new DiffLine("remove", "motd=Welcome", 3, null), new DiffLine("add", "motd=Raid tonight", null, 3), new DiffLine("context", "pvp=true", 4, 4) }.Select(l => l.Display))}");
+
+// C15: a map link parsed and keyed, map geometry, join texts, a retired group and a plugin release.
+var mapLink = MapLink.Parse("?server=survival&world=world_nether&x=-120.7&z=99999999&foo=1");
+Console.WriteLine($"C15 map link {mapLink} -> key {mapLink.ToKey()}");
+Console.WriteLine($"C15 geometry: block -1 at zoom 0 in tile {MinecraftMapGeometry.TileIndex(-1, 0)}, zoom for 0.25 px/block {MinecraftMapGeometry.ZoomFor(0.25, 8)}, tile {MinecraftMapGeometry.TileUri("https://maps.example.org/{zoom}/{x}_{z}.png?v={version}", 2, 1, -3, "ab12")}");
+foreach (var port in new[] { 25565, 25570 })
+    Console.WriteLine($"C15 join text with port {port}: {new MinecraftJoin(new JoinEndpoint("mc.example.org", port), new JoinEndpoint("mc.example.org", 19132), false, "", "").JavaText}");
+var retiredAt = DateTimeOffset.UtcNow;
+Console.WriteLine($"C15 retired group releasable now {new MinecraftRetiredGroup("vip", retiredAt, retiredAt.AddDays(30)).IsReleasable(retiredAt)}, in 30 days {new MinecraftRetiredGroup("vip", retiredAt, retiredAt.AddDays(30)).IsReleasable(retiredAt.AddDays(30))}");
+var release = new PluginRelease("1", "ready", "", "v2.1.0", retiredAt, "", 1024, true, true, "key-1", [("plugins", [new ReleaseFile("elva.jar", 1024)])], [], null);
+Console.WriteLine($"C15 plugin release {release.Tag}: ready {release.IsReady}, checking {release.IsChecking}");
+
+// C16: news rights, an application's open state and moderation report flags.
+Console.WriteLine($"C16 news rights: {NewsRights.For(me)}; without the news:write scope: {NewsRights.For(me with { Scopes = [] })}");
+var application = new MyApplication("1", "Red", "trial", "Trial", 3, null, null, null, null, [], [], []);
+Console.WriteLine($"C16 application trial open {application.IsOpen}, withdrawn open {(application with { Status = "withdrawn" }).IsOpen}");
+var modReport = new ModReport("1", "post", "child_safety", "", "", "open", "", new ModPerson(), "Cy", null, Source: "minecraft");
+Console.WriteLine($"C16 report from Minecraft {modReport.FromMinecraft}, child safety {modReport.IsChildSafety}");
 
 // C5: ETag cache; with capacity 2 the third body evicts the oldest.
 var cache = new InMemoryEtagCache(capacity: 2);

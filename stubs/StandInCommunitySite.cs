@@ -14,6 +14,17 @@
  *   v1/events/{id} shows one; POST v1/events/{id}/rsvp stores the signed-in member's answer,
  *   refusing "yes" with 422 once max_participants said yes. Each event carries its RSVP counts and
  *   the caller's own answer. An unknown id or path gives 404.
+ * - Gallery: GET v1/gallery/albums lists the stored albums without their items; GET
+ *   v1/gallery/albums/{slug} shows one with its items; POST v1/gallery/items/{id}/approve or
+ *   /reject sets the item's status to approved or rejected.
+ * - Uploads: GET v1/admin/uploads/reports?filter[handled]=0|1 lists the open or the resolved
+ *   reports, each with its upload while that still exists; POST .../reports/{id}/resolve stores
+ *   the resolution (deleted removes the upload, kept keeps it); GET v1/admin/uploads/storage sums
+ *   the stored uploads and their bytes, in total and per uploader.
+ * - Config templates: GET v1/servers/{server}/configs/{file}/template gives the template, the
+ *   current values and which password fields hold a value (never the value); PUT stores the sent
+ *   values of the template's fields with 200, or, for a file that needs approval, only answers
+ *   202. A field outside the template or an after other than now/restart gives 422.
  */
 using System.Net;
 using System.Security.Cryptography;
@@ -30,6 +41,11 @@ public sealed class StandInCommunitySite : IAsyncDisposable
     private readonly Dictionary<string, (string Id, string Name)> _tokens = new(StringComparer.Ordinal);
     private readonly List<JsonObject> _events = new();
     private readonly Dictionary<(string Event, string Member), JsonObject> _rsvps = new();
+    private readonly List<JsonObject> _albums = new();
+    private readonly List<JsonObject> _uploads = new();
+    private readonly List<JsonObject> _reports = new();
+    private readonly Dictionary<(string Server, string File), StoredConfig> _configs = new();
+    private int _lastId;
     private readonly Task _serving;
 
     public StandInCommunitySite(string clientId, Uri? address = null)
@@ -97,6 +113,14 @@ public sealed class StandInCommunitySite : IAsyncDisposable
                 ("GET", "v1/events") => ListEvents(context.Request.QueryString, member.Value.Id),
                 ("GET", _) when segments is ["v1", "events", var id] && FindEvent(id) is { } found => (200, new JsonObject { ["data"] = Present(found, member.Value.Id) }),
                 ("POST", _) when segments is ["v1", "events", var id, "rsvp"] && FindEvent(id) is { } found => Answer(found, member.Value.Id, await ReadJsonAsync(context.Request).ConfigureAwait(false)),
+                ("GET", "v1/gallery/albums") => ListAlbums(context.Request.QueryString["per_page"]),
+                ("GET", _) when segments is ["v1", "gallery", "albums", var slug] && Find(_albums, "slug", slug) is { } album => (200, new JsonObject { ["data"] = album.DeepClone() }),
+                ("POST", _) when segments is ["v1", "gallery", "items", var id, var action and ("approve" or "reject")] && FindGalleryItem(id) is { } item => Moderate(item, action == "approve" ? "approved" : "rejected"),
+                ("GET", "v1/admin/uploads/reports") => ListReports(context.Request.QueryString["filter[handled]"] == "1"),
+                ("POST", _) when segments is ["v1", "admin", "uploads", "reports", var id, "resolve"] && Find(_reports, "id", id) is { } report => Resolve(report, await ReadJsonAsync(context.Request).ConfigureAwait(false)),
+                ("GET", "v1/admin/uploads/storage") => Storage(),
+                ("GET", _) when segments is ["v1", "servers", var server, "configs", var file, "template"] && _configs.TryGetValue((server, file), out var config) => (200, ShowTemplate(config)),
+                ("PUT", _) when segments is ["v1", "servers", var server, "configs", var file, "template"] && _configs.TryGetValue((server, file), out var config) => SaveTemplate(config, await ReadJsonAsync(context.Request).ConfigureAwait(false)),
                 _ => (404, new JsonObject { ["code"] = "not_found", ["message"] = $"No route for {context.Request.HttpMethod} {path}." }),
             };
             response.StatusCode = status;
@@ -228,11 +252,138 @@ public sealed class StandInCommunitySite : IAsyncDisposable
         return (200, new JsonObject { ["data"] = answer.DeepClone() });
     }
 
-    private static JsonObject Invalid(string code, string message)
-        => new() { ["code"] = code, ["message"] = message, ["errors"] = new JsonObject { ["status"] = new JsonArray(message) } };
+    private string NextId() => (++_lastId).ToString(System.Globalization.CultureInfo.InvariantCulture);
+
+    private static JsonObject? Find(List<JsonObject> stored, string key, string value) => stored.FirstOrDefault(o => (string?)o[key] == value);
+
+    private static long Number(JsonNode? node) => node?.Deserialize<long>() ?? 0;
+
+    /// <summary>Stores a gallery album from its fields (slug, title, requires_approval, can_manage); it starts with no items.</summary>
+    public void AddAlbum(JsonObject fields)
+    {
+        fields["items"] = new JsonArray();
+        _albums.Add(fields);
+    }
+
+    /// <summary>Stores an item (kind, caption, user, image, created_at) in the album with that slug, pending unless a status is given, and returns its id.</summary>
+    public string AddGalleryItem(string albumSlug, JsonObject fields)
+    {
+        fields["id"] = NextId();
+        fields["status"] ??= "pending";
+        ((JsonArray)Find(_albums, "slug", albumSlug)!["items"]!).Add(fields);
+        return (string)fields["id"]!;
+    }
+
+    private JsonObject? FindGalleryItem(string id) => _albums.SelectMany(a => a["items"]!.AsArray()).OfType<JsonObject>().FirstOrDefault(i => (string?)i["id"] == id);
+
+    private (int, JsonObject) ListAlbums(string? perPage)
+    {
+        var albums = _albums.Take(int.TryParse(perPage, out var n) && n > 0 ? n : 15).Select(a =>
+        {
+            var listed = (JsonObject)a.DeepClone();
+            listed.Remove("items");
+            return (JsonNode?)listed;
+        });
+        return (200, new JsonObject { ["data"] = new JsonArray(albums.ToArray()) });
+    }
+
+    private static (int, JsonObject) Moderate(JsonObject item, string status)
+    {
+        item["status"] = status;
+        return (200, new JsonObject { ["data"] = item.DeepClone() });
+    }
+
+    /// <summary>Stores an upload (title, original_name, user, bytes, links) and returns its id.</summary>
+    public string AddUpload(JsonObject fields)
+    {
+        fields["id"] = NextId();
+        _uploads.Add(fields);
+        return (string)fields["id"]!;
+    }
+
+    /// <summary>Stores an open report (reason, category, reporter, created_at) against the upload and returns its id.</summary>
+    public string AddUploadReport(string uploadId, JsonObject fields)
+    {
+        fields["id"] = NextId();
+        fields["upload_id"] = uploadId;
+        fields["resolution"] = null;
+        _reports.Add(fields);
+        return (string)fields["id"]!;
+    }
+
+    private (int, JsonObject) ListReports(bool handled)
+    {
+        var reports = _reports.Where(r => r["resolution"] is not null == handled).Select(r =>
+        {
+            var listed = (JsonObject)r.DeepClone();
+            listed["upload"] = Find(_uploads, "id", (string)r["upload_id"]!)?.DeepClone();
+            return (JsonNode?)listed;
+        });
+        return (200, new JsonObject { ["data"] = new JsonArray(reports.ToArray()) });
+    }
+
+    private (int, JsonObject) Resolve(JsonObject report, JsonObject? request)
+    {
+        var resolution = request?["resolution"] is JsonValue value && value.TryGetValue(out string? text) ? text : null;
+        if (resolution is not ("deleted" or "kept"))
+            return (422, Invalid("validation_failed", "The resolution must be deleted or kept.", "resolution"));
+        report["resolution"] = resolution;
+        if (resolution == "deleted")
+            _uploads.RemoveAll(u => (string?)u["id"] == (string?)report["upload_id"]);
+        return (200, new JsonObject { ["data"] = report.DeepClone() });
+    }
+
+    private (int, JsonObject) Storage()
+    {
+        var users = _uploads.GroupBy(u => (string?)u["user"]?["name"]).Select(g => (JsonNode?)new JsonObject
+        {
+            ["user"] = g.Key is null ? null : new JsonObject { ["name"] = g.Key },
+            ["uploads"] = g.Count(),
+            ["bytes"] = g.Sum(u => Number(u["bytes"])),
+        });
+        return (200, new JsonObject { ["data"] = new JsonObject { ["uploads"] = _uploads.Count, ["bytes"] = _uploads.Sum(u => Number(u["bytes"])), ["users"] = new JsonArray(users.ToArray()) } });
+    }
+
+    /// <summary>Stores one server config file's template (key, label, description, fields) and current values; with needsApproval a save is only queued.</summary>
+    public void AddConfigTemplate(string server, string file, JsonObject template, JsonObject values, bool needsApproval = false)
+        => _configs[(server, file)] = new StoredConfig(template, values, needsApproval);
+
+    private static JsonObject ShowTemplate(StoredConfig config)
+    {
+        var passwords = config.Template["fields"]!.AsArray().Where(f => (string?)f?["type"] == "password").Select(f => (string?)f!["name"]).ToHashSet();
+        var values = new JsonObject();
+        var passwordSet = new JsonObject();
+        foreach (var (name, value) in config.Values)
+        {
+            if (passwords.Contains(name))
+                passwordSet[name] = (string?)value is { Length: > 0 };
+            else
+                values[name] = value?.DeepClone();
+        }
+        return new JsonObject { ["data"] = new JsonObject { ["template"] = config.Template.DeepClone(), ["values"] = values, ["password_set"] = passwordSet } };
+    }
+
+    private static (int, JsonObject?) SaveTemplate(StoredConfig config, JsonObject? request)
+    {
+        var names = config.Template["fields"]!.AsArray().Select(f => (string?)f?["name"]).ToHashSet();
+        if (request?["values"] is not JsonObject values || values.Any(v => !names.Contains(v.Key)))
+            return (422, Invalid("validation_failed", "Only the template's fields can be saved.", "values"));
+        if ((string?)request["after"] is not ("now" or "restart"))
+            return (422, Invalid("validation_failed", "after must be now or restart.", "after"));
+        if (config.NeedsApproval)
+            return (202, null);
+        foreach (var (name, value) in values)
+            config.Values[name] = value?.DeepClone();
+        return (200, ShowTemplate(config));
+    }
+
+    private static JsonObject Invalid(string code, string message, string field = "status")
+        => new() { ["code"] = code, ["message"] = message, ["errors"] = new JsonObject { [field] = new JsonArray(message) } };
 
     private static JsonObject OAuthError(string error, string description)
         => new() { ["error"] = error, ["error_description"] = description };
+
+    private sealed record StoredConfig(JsonObject Template, JsonObject Values, bool NeedsApproval);
 
     private sealed record Grant(string RedirectUri, string Challenge, string[] Scopes, (string Id, string Name) Member);
 }

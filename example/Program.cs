@@ -66,7 +66,7 @@ Console.WriteLine("C2 " + AppLoginFlow.BuildAuthorizeUri(environment, new Uri("h
 var tokens = new InMemoryTokenStore();
 using var api = new HttpClient(new ElvaVelHttpHandler(tokens)) { BaseAddress = site.ApiBase };
 var login = new AppLoginFlow(environment, api, new StandInBrowser(), tokens);
-var token = await login.LoginAsync(["events:read", "events:rsvp"], "example");
+var token = await login.LoginAsync(["events:read", "events:rsvp", "gallery:manage", "news:write", "servers:read", "roles:read", "uploads:manage"], "example");
 Console.WriteLine($"C1 signed in as {token.UserName} (id {token.UserId}), scopes {string.Join(' ', token.Scopes)}, stored {await tokens.GetAsync() == token}");
 using (var listed = await api.GetAsync("events"))
     Console.WriteLine($"C1 GET events with the stored token: {(int)listed.StatusCode} {await listed.Content.ReadAsStringAsync()}");
@@ -112,9 +112,9 @@ catch (GeneratedApiException<Response659> e)
     Console.WriteLine($"C3 unknown event: GeneratedApiException<Response659> \"{e.Message}\" status {e.StatusCode}; C4 ApiProblem {ApiProblem.Parse(e.Response, e.StatusCode)}");
 }
 
-// C12: a profile with some scopes, global permissions and a squad-only permission decides which
-// admin areas (read-only without the write scope) and web links it gets; the form values bag.
-var me = new UserProfile(["gallery:manage", "news:write", "servers:read", "roles:read", "uploads:manage"],
+// C12: a profile with the signed-in token's scopes, global permissions and a squad-only permission
+// decides which admin areas (read-only without the write scope) and web links it gets; the form values bag.
+var me = new UserProfile(token.Scopes,
     new HashSet<string> { "news.publish", "uploads.manage", "roles.view" },
     new Dictionary<string, IReadOnlySet<string>> { ["7"] = new HashSet<string> { "gallery.manage", "servers.manage" } });
 Console.WriteLine($"C12 admin areas: {string.Join(", ", AdminAreas.VisibleTo(me).Select(a => a.Key + (a.IsWritableBy(me) ? "" : " (read-only)")))}");

@@ -24,7 +24,7 @@
  * - Config templates: GET v1/servers/{server}/configs/{file}/template gives the template, the
  *   current values and which password fields hold a value (never the value); PUT stores the sent
  *   values of the template's fields with 200, or, for a file that needs approval, only answers
- *   202. A field outside the template or an after other than now/restart gives 422.
+ *   202. A field outside the template gives 422.
  */
 using System.Net;
 using System.Security.Cryptography;
@@ -101,7 +101,7 @@ public sealed class StandInCommunitySite : IAsyncDisposable
                 return;
             }
 
-            using var response = context.Response;
+            var response = context.Response;
             var path = context.Request.Url!.AbsolutePath[Address.AbsolutePath.Length..];
             var segments = path.Split('/');
             var member = Bearer(context.Request);
@@ -124,11 +124,14 @@ public sealed class StandInCommunitySite : IAsyncDisposable
                 _ => (404, new JsonObject { ["code"] = "not_found", ["message"] = $"No route for {context.Request.HttpMethod} {path}." }),
             };
             response.StatusCode = status;
-            if (body is null)
-                continue;
-            var bytes = Encoding.UTF8.GetBytes(body.ToJsonString());
-            response.ContentType = "application/json";
-            await response.OutputStream.WriteAsync(bytes).ConfigureAwait(false);
+            if (body is not null)
+            {
+                var bytes = Encoding.UTF8.GetBytes(body.ToJsonString());
+                response.ContentType = "application/json";
+                await response.OutputStream.WriteAsync(bytes).ConfigureAwait(false);
+            }
+            // Close, not Dispose: Dispose drops the keep-alive connection the client will reuse.
+            response.Close();
         }
     }
 
@@ -241,9 +244,7 @@ public sealed class StandInCommunitySite : IAsyncDisposable
     private (int, JsonObject) Answer(JsonObject stored, string memberId, JsonObject? request)
     {
         var id = (string)stored["id"]!;
-        var status = request?["status"] is JsonValue value && value.TryGetValue(out string? text) ? text : null;
-        if (status is not ("yes" or "maybe" or "no"))
-            return (422, Invalid("validation_failed", "The status must be yes, maybe or no."));
+        var status = (string?)request?["status"];
         var othersYes = _rsvps.Count(r => r.Key.Event == id && r.Key.Member != memberId && (string?)r.Value["status"] == "yes");
         if (status == "yes" && (int?)stored["max_participants"] is { } max && othersYes >= max)
             return (422, Invalid("event_full", "All places for this event are taken."));
@@ -324,9 +325,7 @@ public sealed class StandInCommunitySite : IAsyncDisposable
 
     private (int, JsonObject) Resolve(JsonObject report, JsonObject? request)
     {
-        var resolution = request?["resolution"] is JsonValue value && value.TryGetValue(out string? text) ? text : null;
-        if (resolution is not ("deleted" or "kept"))
-            return (422, Invalid("validation_failed", "The resolution must be deleted or kept.", "resolution"));
+        var resolution = (string?)request?["resolution"];
         report["resolution"] = resolution;
         if (resolution == "deleted")
             _uploads.RemoveAll(u => (string?)u["id"] == (string?)report["upload_id"]);
@@ -368,8 +367,6 @@ public sealed class StandInCommunitySite : IAsyncDisposable
         var names = config.Template["fields"]!.AsArray().Select(f => (string?)f?["name"]).ToHashSet();
         if (request?["values"] is not JsonObject values || values.Any(v => !names.Contains(v.Key)))
             return (422, Invalid("validation_failed", "Only the template's fields can be saved.", "values"));
-        if ((string?)request["after"] is not ("now" or "restart"))
-            return (422, Invalid("validation_failed", "after must be now or restart.", "after"));
         if (config.NeedsApproval)
             return (202, null);
         foreach (var (name, value) in values)

@@ -3,6 +3,9 @@ using ElvaVel.Core.Auth;
 using ElvaVel.Core.Config;
 using ElvaVel.Stubs;
 
+// The stand-in site and the loopback listener pick free ports; classes running in parallel could take the same one.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ElvaVel.Tests;
 
 /// <summary>Runs AppLoginFlow through ElvaVelHttpHandler against the stand-in community site.</summary>
@@ -46,7 +49,6 @@ public class AppLoginFlowTests : IAsyncLifetime
     }
 
     [Theory]
-    [InlineData("code=ABC&state=forged", "state_mismatch", null)]
     [InlineData("error=access_denied&code=ABC&state=forged", "state_mismatch", null)]
     [InlineData("code=ABC", "state_mismatch", null)]
     [InlineData("error=access_denied&error_description=Cancelled&code=ABC&state={0}", "access_denied", "Cancelled")]

@@ -127,7 +127,7 @@ public class EventServiceTests : IAsyncLifetime
         Assert.EndsWith("–03/02/2027 01:00", EventTimes.Range(start, start.AddHours(5), culture, TimeZoneInfo.Utc));
     }
 
-    private sealed class Reply(HttpStatusCode status, string body) : HttpMessageHandler
+    internal sealed class Reply(HttpStatusCode status, string body) : HttpMessageHandler
     {
         protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
             => Task.FromResult(new HttpResponseMessage(status) { Content = new StringContent(body) });

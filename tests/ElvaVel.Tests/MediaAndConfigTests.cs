@@ -69,6 +69,18 @@ public class MediaAndConfigTests : IAsyncLifetime
         Assert.Equal([("Ada", 1, 5000L), ("Bo", 1, 4000L)], storage.Users);
     }
 
+    [Fact]
+    public async Task StorageCountsNullOrTextTotalsAsZero()
+    {
+        using var empty = new HttpClient(new EventServiceTests.Reply(System.Net.HttpStatusCode.OK,
+            """{"data":{"uploads":"0","bytes":null,"users":[{"user":{"name":"Ada"},"uploads":null,"bytes":"12"}]}}""")) { BaseAddress = _site.ApiBase };
+
+        var storage = await new MediaAdminService(empty).StorageAsync();
+
+        Assert.Equal((0, 0L), (storage.Uploads, storage.Bytes));
+        Assert.Equal([("Ada", 0, 0L)], storage.Users);
+    }
+
     private void AddTemplate(bool needsApproval = false) => _site.AddConfigTemplate("survival", "props", new JsonObject
     {
         ["key"] = "props", ["label"] = "Server properties",

@@ -182,11 +182,11 @@ public sealed class MediaAdminService(HttpClient http)
 	private static string? S(JsonElement o, string n) =>
 		o.ValueKind == JsonValueKind.Object && o.TryGetProperty(n, out var v) && v.ValueKind == JsonValueKind.String ? v.GetString() : null;
 
-	/// <summary>Reads an integer field; 0 when the field is absent or does not fit a long.</summary>
+	/// <summary>Reads an integer field; 0 when the field is absent, not a number or does not fit a long.</summary>
 	internal static long Num(JsonElement o, string n)
 	{
 		if (o.ValueKind != JsonValueKind.Object || !o.TryGetProperty(n, out var v)) { return 0; }
-		// Only a number that fits a long is returned; 3.5, for example, gives 0.
-		return v.TryGetInt64(out var i) ? i : 0;
+		// Only a number that fits a long is returned; 3.5, null or "12", for example, give 0.
+		return v.ValueKind == JsonValueKind.Number && v.TryGetInt64(out var i) ? i : 0;
 	}
 }

@@ -344,9 +344,9 @@ public sealed partial class HtmlContentParser
     private TableBlock? ParseTable(IElement table, TextStyle style)
     {
         var rows = new List<TableRow>();
-        // Every tr descendant is visited in document order, whether it sits directly under the
-        // table or under thead, tbody or tfoot.
-        foreach (IElement row in table.QuerySelectorAll("tr"))
+        // Every tr of this table is visited in document order, whether it sits directly under the
+        // table or under thead, tbody or tfoot; rows of a table nested in a cell stay in that cell.
+        foreach (IElement row in table.QuerySelectorAll("tr").Where(r => r.Closest("table") == table))
         {
             var cells = row.Children.Where(c => c.LocalName is "td" or "th").ToList();
             if (cells.Count == 0) continue;
@@ -433,12 +433,14 @@ public sealed partial class HtmlContentParser
             };
             if (mapped is TextInline { Text.Length: 0 }) continue;
 
-            // Adjacent text with equal style is merged. The Replace removes the double space
-            // created at the join: "a " + " b" gives "a  b", which becomes "a b".
+            // Adjacent text with equal style is merged. Outside code the Replace removes the double
+            // space created at the join: "a " + " b" gives "a  b", which becomes "a b"; code text is
+            // joined verbatim.
             if (mapped is TextInline current && collapsed.Count > 0 && collapsed[^1] is TextInline previous
                 && previous.Style == current.Style)
                 // Replace rather than mutate - records are values here.
-                collapsed[^1] = previous with { Text = (previous.Text + current.Text).Replace("  ", " ", StringComparison.Ordinal) };
+                collapsed[^1] = previous with { Text = (current.Style & TextStyle.Code) == 0
+                    ? (previous.Text + current.Text).Replace("  ", " ", StringComparison.Ordinal) : previous.Text + current.Text };
             else
                 collapsed.Add(mapped);
         }

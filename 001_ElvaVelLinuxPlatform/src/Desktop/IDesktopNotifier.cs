@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 namespace ElvaVel.Linux.Platform.Desktop;
  
 /// <summary>

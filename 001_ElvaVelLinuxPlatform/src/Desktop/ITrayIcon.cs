@@ -2,7 +2,6 @@
  * Declares the tray icon contract: start it, set the tooltip and menu, and react to visibility,
  * activation and menu events.
  */
-using System.Collections.Concurrent;
 namespace ElvaVel.Linux.Platform.Desktop;
  
 /// <summary>

@@ -21,7 +21,7 @@ public sealed class AppLockPinStore
     /// </summary>
     public static IReadOnlyDictionary<string, string> Attributes { get; } = new Dictionary<string, string>(StringComparer.Ordinal)
     {
-        ["application"] = "com.renberix.RenbeRix",
+        ["application"] = AppIdentity.AppId,
         ["kind"]        = "app-lock-pin",
     };
 

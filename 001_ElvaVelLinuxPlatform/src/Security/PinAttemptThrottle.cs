@@ -28,11 +28,11 @@ public sealed class PinAttemptThrottle(Func<DateTimeOffset> clock)
     /// The clamp caps even a restored deadline that lies far ahead at MaxWait.
     /// </summary>
     public TimeSpan Remaining => BlockedUntil is { } until
-        ? validate(until - clock())
+        ? Clamp(until - clock())
         : TimeSpan.Zero;
 
     // Clamps the remaining time to the range from zero to MaxWait.
-    private static TimeSpan validate(TimeSpan remaining) =>
+    private static TimeSpan Clamp(TimeSpan remaining) =>
         remaining <= TimeSpan.Zero ? TimeSpan.Zero : remaining > MaxWait ? MaxWait : remaining;
 
     public bool IsBlocked => Remaining > TimeSpan.Zero;

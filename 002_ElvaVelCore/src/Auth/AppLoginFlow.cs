@@ -156,29 +156,28 @@ public sealed class AppLoginFlow
       deviceName);
 
     using HttpRequestMessage message = new(HttpMethod.Post, "auth/app/token") { Content = JsonContent.Create(body, mediaType: null, options: s_json) };
-    message.Options.Set(Api.ElvaVelHttpHandler.SkipAuthorization, true);
+    message.Options.Set(ElvaVelHttpHandler.SkipAuthorization, true);
 
     using HttpResponseMessage response = await _http.SendAsync(message, cancellationToken).ConfigureAwait(false);
     // The body is read as TokenResponse whatever the status code; a JSON null body throws an
     // unknown_error problem carrying that status.
-    TokenResponse payload = await response.Content.ReadFromJsonAsync<TokenResponse>(s_json, cancellationToken).ConfigureAwait(false) ?? throw new ApiProblemException(new ApiProblem { Code = "unknown_error", Status = (int)response.StatusCode });
+    TokenResponse payload = await response.Content.ReadFromJsonAsync<TokenResponse>(s_json, cancellationToken).ConfigureAwait(false) ?? throw new ApiProblemException(new ApiProblem { Code = ApiProblem.Codes.Unknown, Status = (int)response.StatusCode });
     // Scopes come from data.scopes when present, else from the space-separated scope field with
     // empty entries dropped, so "read  write" gives read and write; with neither, the list is
     // empty.
     List<string> tokenScopes = payload.Data?.Scopes ?? (payload.Scope ?? string.Empty).Split(' ', StringSplitOptions.RemoveEmptyEntries).ToList();
     // A top-level access_token wins over data.token; with neither, an unknown_error problem is
     // thrown.
-    string accessToken = payload.AccessToken ?? payload.Data?.Token ?? throw new ApiProblemException(new ApiProblem { Code = "unknown_error", Status = (int)response.StatusCode });
+    string accessToken = payload.AccessToken ?? payload.Data?.Token ?? throw new ApiProblemException(new ApiProblem { Code = ApiProblem.Codes.Unknown, Status = (int)response.StatusCode });
 
     // A missing user gives an empty id and name.
-    StoredToken stored = new(
+    return new StoredToken(
       accessToken,
       payload.Data?.User?.Id ?? string.Empty,
       payload.Data?.User?.Name ?? string.Empty,
       tokenScopes,
       deviceName,
       _time.GetUtcNow());
-    return stored;
   }
 
   private sealed record TokenRequest(

@@ -18,6 +18,6 @@ public static class LocalizerExtensions
         var key = StringKeys.ForError(code);
         var value = localizer.GetString(key);
         // The fallback's own result is returned without a further check.
-        return value == key ? localizer.GetString(StringKeys.ForError("unknown_error")) : value;
+        return value == key ? localizer.GetString(StringKeys.ForError(Api.ApiProblem.Codes.Unknown)) : value;
     }
 }

@@ -8,12 +8,10 @@
 using System.Net.Http.Json;
 using System.Text.Json;
 
-using ElvaVel.Core.Api;
-
 namespace ElvaVel.Core.Features.Admin;
 
 /// <summary>
-/// Gallery moderation (Q13) — gallery.manage — and upload administration — uploads.manage —
+/// Gallery moderation — gallery.manage — and upload administration — uploads.manage —
 /// for members holding the matching grants.
 /// </summary>
 public sealed class MediaAdminService(HttpClient http)
@@ -95,7 +93,7 @@ public sealed class MediaAdminService(HttpClient http)
 	public Task RejectAsync(string itemId, CancellationToken cancellationToken = default) =>
 		PostAsync($"gallery/items/{Uri.EscapeDataString(itemId)}/reject", null, cancellationToken);
 
-	// MARK: Uploads (Q13) — uploads.manage
+	// Uploads — uploads.manage
 
 	/// <param name="handled">true shows resolved reports (the screening log), false the open ones.</param>
 	public async Task<IReadOnlyList<UploadReport>> ReportsAsync(bool handled, CancellationToken cancellationToken = default)

@@ -1,4 +1,4 @@
 namespace ElvaVel.Core.Features.Control;
 
-/// <summary>One change the config management remembers — the rollback trail (spec: 6.7); `outdated` says the server actually differs.</summary>
+/// <summary>One change the config management remembers — the rollback trail; `outdated` says the server actually differs.</summary>
 public sealed record ConfigChange(string? Id, string? Path, string? Author, string? Note, string? After, DateTimeOffset? CreatedAt, string? Diff, bool Outdated);

@@ -16,10 +16,10 @@ namespace ElvaVel.Core.Features.Control;
 /// <summary>What the operator entered for one template field: the text, the checkbox state, and whether a stored password is to be cleared.</summary>
 public sealed record TemplateInput(string Text, bool Checked = false, bool ClearPassword = false);
 
-/// <summary>A typed editor for exactly ONE config file — a whitelist of fields, so no general config editor boundary exists (spec: 6.7·7·16.3).</summary>
+/// <summary>A typed editor for exactly ONE config file — a whitelist of fields, so no general config editor boundary exists.</summary>
 public sealed partial class ConfigTemplateService(HttpClient http)
 {
-    /// <summary>Read the form — the current values, classified fields, and which password exists (never its value) (6.7/7).</summary>
+    /// <summary>Read the form — the current values, classified fields, and which password exists (never its value).</summary>
     public async Task<ConfigTemplateForm> GetAsync(string server, string fileId, CancellationToken cancellationToken = default)
     {
         using var response = await http.GetAsync(Endpoint(server, fileId), cancellationToken).ConfigureAwait(false);
@@ -30,7 +30,7 @@ public sealed partial class ConfigTemplateService(HttpClient http)
         return Parse(data.RootElement);
     }
 
-    /// <summary>Apply EXACTLY the declared values — `after` is sent as an API keyword (`now`/`restart`), never an English sentence (spec: 7).</summary>
+    /// <summary>Apply EXACTLY the declared values — `after` is sent as an API keyword (`now`/`restart`), never an English sentence.</summary>
     public async Task<ConfigSaveOutcome> ApplyAsync(string server, string fileId, IReadOnlyDictionary<string, object?> values, ConfigAfter after, string? note, CancellationToken cancellationToken = default)
     {
         // The enum member name is lowercased to form the keyword; values are serialized as given,
@@ -84,7 +84,7 @@ public sealed partial class ConfigTemplateService(HttpClient http)
             fields, values, passwordSet);
     }
 
-    /// <summary>Turn entered text into typed values; an unclassified or unsafe field is never invented (7.4, spec 16.3).</summary>
+    /// <summary>Turn entered text into typed values; an unclassified or unsafe field is never invented.</summary>
     public static (IReadOnlyDictionary<string, object?> Values, IReadOnlyList<string> Invalid) Build(
         IReadOnlyList<TemplateField> fields, IReadOnlyDictionary<string, TemplateInput> inputs)
     {
@@ -158,7 +158,7 @@ public sealed partial class ConfigTemplateService(HttpClient http)
     /// <summary>
     /// One to 64 letters, digits, underscores, hyphens, dots or slashes.
     /// </summary>
-    [System.Text.RegularExpressions.GeneratedRegex(@"^[A-Za-z0-9_\-./]{1,64}$")]
+    [GeneratedRegex(@"^[A-Za-z0-9_\-./]{1,64}$")]
     private static partial Regex MapName();
 
     private static Uri Endpoint(string server, string fileId) => new($"servers/{Uri.EscapeDataString(server)}/configs/{Uri.EscapeDataString(fileId)}/template", UriKind.Relative);

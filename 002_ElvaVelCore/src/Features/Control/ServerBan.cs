@@ -1,11 +1,9 @@
 /*
  * Holds the ban record returned by the player control plane.
  */
-using ElvaVel.Core.Api;
-
 namespace ElvaVel.Core.Features.Control;
 
-/// <summary>A player's ban, as the player control plane returns it (spec: 6.6) — `status` is the server's own lifecycle word.</summary>
+/// <summary>A player's ban, as the player control plane returns it — `status` is the server's own lifecycle word.</summary>
 public sealed record ServerBan(string? Id, string? Player, string? Reason, string? Status, string? IssuedBy, DateTimeOffset? CreatedAt, DateTimeOffset? EndsAt)
 {
     /// <summary>

@@ -4,7 +4,6 @@
  * game server built from the event's location. EventTimes is separate: it formats a start and
  * optional end as one localized string in a chosen time zone.
  */
-using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 
 using ElvaVel.Core.Api;

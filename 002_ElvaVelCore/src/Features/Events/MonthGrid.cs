@@ -9,7 +9,7 @@ namespace ElvaVel.Core.Features.Events;
 public sealed record MonthDay(DateOnly Date, bool InMonth, bool IsToday, IReadOnlyList<EventItem> Events);
 
 /// <summary>
-/// Sdílená logika měsíční mřížky — pro Windows kalendář (#539) i budoucí event widget.
+/// Sdílená logika měsíční mřížky — pro Windows kalendář i budoucí event widget.
 /// </summary>
 public static class MonthGrid
 {

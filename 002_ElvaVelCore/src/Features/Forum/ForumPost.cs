@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text.Json.Serialization;
 using ElvaVel.Core.Content;
 
 namespace ElvaVel.Core.Features.Forum;

@@ -57,7 +57,7 @@ public sealed record MapLink(string? Server, string? World, int? X, int? Z)
     /// give null.
     /// </summary>
     private static int? Coordinate(string value) =>
-        double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var parsed) && Math.Abs(parsed) <= 30_000_000
+        double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var parsed) && Math.Abs(parsed) <= MinecraftMapGeometry.WorldBorder
             ? (int)Math.Floor(parsed)
             : null;
 }

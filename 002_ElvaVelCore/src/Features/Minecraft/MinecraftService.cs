@@ -2,9 +2,6 @@
  * Immutable records for join endpoints, role-to-group mappings and retired groups; JoinEndpoint
  * feeds MinecraftJoin, and mappings plus retired groups make up MinecraftGroupOverview.
  */
-using System.Collections.Concurrent;
-using System.Text.RegularExpressions;
-
 namespace ElvaVel.Core.Features.Minecraft;
 
 public sealed record MinecraftJoin(

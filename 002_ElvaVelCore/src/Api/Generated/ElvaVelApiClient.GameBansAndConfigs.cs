@@ -61,11 +61,11 @@ namespace ElvaVel.Core.Api.Generated
                     try
                     {
                         {
-                            var urlBuilder__ = urlBuilder_.ToString();
+                            var url_ = urlBuilder_.ToString();
                             // RelativeOrAbsolute accepts the relative path built above. HttpClient
                             // resolves a relative request URI against its BaseAddress when it
                             // sends.
-                            request_.RequestUri = new global::System.Uri(urlBuilder__, global::System.UriKind.RelativeOrAbsolute);
+                            request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                             // With ResponseHeadersRead, SendAsync returns as soon as the headers
                             // arrive and leaves the body unread on the connection. The body is
                             // therefore read only inside the branch that is chosen, and the
@@ -226,8 +226,8 @@ namespace ElvaVel.Core.Api.Generated
                     try
                     {
                         {
-                            var urlBuilder__ = urlBuilder_.ToString();
-                            request_.RequestUri = new global::System.Uri(urlBuilder__, global::System.UriKind.RelativeOrAbsolute);
+                            var url_ = urlBuilder_.ToString();
+                            request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                             // The same token reaches every body read below, so a cancellation
                             // during parsing still passes through the finally that disposes the
                             // response.
@@ -364,10 +364,10 @@ namespace ElvaVel.Core.Api.Generated
                     try
                     {
                         {
-                            var urlBuilder__ = urlBuilder_.ToString();
+                            var url_ = urlBuilder_.ToString();
                             // The URI is rebuilt on each call from the StringBuilder; nothing is
                             // cached between calls.
-                            request_.RequestUri = new global::System.Uri(urlBuilder__, global::System.UriKind.RelativeOrAbsolute);
+                            request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                             // The send uses the same streamed read; the body is consumed only in
                             // the branch taken below.
                             response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
@@ -483,8 +483,8 @@ namespace ElvaVel.Core.Api.Generated
                     try
                     {
                         {
-                            var urlBuilder__ = urlBuilder_.ToString();
-                            request_.RequestUri = new global::System.Uri(urlBuilder__, global::System.UriKind.RelativeOrAbsolute);
+                            var url_ = urlBuilder_.ToString();
+                            request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                             // The response headers arrive first, and the list body is streamed
                             // only when the success branch parses it.
                             response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
@@ -606,8 +606,8 @@ namespace ElvaVel.Core.Api.Generated
                     try
                     {
                         {
-                            var urlBuilder__ = urlBuilder_.ToString();
-                            request_.RequestUri = new global::System.Uri(urlBuilder__, global::System.UriKind.RelativeOrAbsolute);
+                            var url_ = urlBuilder_.ToString();
+                            request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                             // The success body, if any, is never read; the finally disposes it
                             // unread.
                             response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
@@ -735,8 +735,8 @@ namespace ElvaVel.Core.Api.Generated
                     try
                     {
                         {
-                            var urlBuilder__ = urlBuilder_.ToString();
-                            request_.RequestUri = new global::System.Uri(urlBuilder__, global::System.UriKind.RelativeOrAbsolute);
+                            var url_ = urlBuilder_.ToString();
+                            request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                             // The send is streamed and cancellable, like the other calls.
                             response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
 

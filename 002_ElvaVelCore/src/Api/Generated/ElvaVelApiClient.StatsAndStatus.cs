@@ -29,11 +29,11 @@ namespace ElvaVel.Core.Api.Generated
             if (squad == null)
                 throw new global::System.ArgumentNullException("squad");
     
-            // _httpClient is used as it stands, and disposeHttpClient_ is false on every path. The
+            // _httpClient is used as it stands, and disposeClient_ is false on every path. The
             // finally block at the end of the method therefore leaves the client open, and its
             // lifetime stays with whoever supplied it.
-            var httpClient_ = _httpClient;
-            var disposeHttpClient_ = false;
+            var client_ = _httpClient;
+            var disposeClient_ = false;
             try
             {
                 // The using block disposes the request, and with it any content attached to it,
@@ -86,7 +86,7 @@ namespace ElvaVel.Core.Api.Generated
                     // stay undisposed until a branch below has read the body. Cancellation and
                     // transport failures surface from this call itself, not as
                     // GeneratedApiException.
-                    var response_ = await httpClient_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
                     // Nothing in this method sets disposeResponse_ to false, so the finally block
                     // disposes the response on every path, including after the parsed object is
                     // returned.
@@ -167,11 +167,11 @@ namespace ElvaVel.Core.Api.Generated
             }
             finally
             {
-                // disposeHttpClient_ was set to false when the method started and never changed,
+                // disposeClient_ was set to false when the method started and never changed,
                 // so this check never disposes _httpClient. The next call can reuse the same
                 // client.
-                if (disposeHttpClient_)
-                    httpClient_.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
         
@@ -185,8 +185,8 @@ namespace ElvaVel.Core.Api.Generated
         {
             // The request carries no credentials of its own. Which member's stats come back
             // depends entirely on how _httpClient and its handlers are set up.
-            var httpClient_ = _httpClient;
-            var disposeHttpClient_ = false;
+            var client_ = _httpClient;
+            var disposeClient_ = false;
             try
             {
                 using (var request_ = new global::System.Net.Http.HttpRequestMessage())
@@ -213,7 +213,7 @@ namespace ElvaVel.Core.Api.Generated
                     
                     // This await, like every await in this class, uses ConfigureAwait(false). Its
                     // continuations run without the caller's synchronization context.
-                    var response_ = await httpClient_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
                     var disposeResponse_ = true;
                     try
                     {
@@ -274,8 +274,8 @@ namespace ElvaVel.Core.Api.Generated
             }
             finally
             {
-                if (disposeHttpClient_)
-                    httpClient_.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
         
@@ -293,8 +293,8 @@ namespace ElvaVel.Core.Api.Generated
             if (member == null)
                 throw new global::System.ArgumentNullException("member");
     
-            var httpClient_ = _httpClient;
-            var disposeHttpClient_ = false;
+            var client_ = _httpClient;
+            var disposeClient_ = false;
             try
             {
                 using (var request_ = new global::System.Net.Http.HttpRequestMessage())
@@ -321,7 +321,7 @@ namespace ElvaVel.Core.Api.Generated
                     // The message is fully built before sending, and HttpClient refuses to send
                     // the same HttpRequestMessage twice. Any retry of this call therefore has to
                     // build a new request.
-                    var response_ = await httpClient_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
                     var disposeResponse_ = true;
                     try
                     {
@@ -378,8 +378,8 @@ namespace ElvaVel.Core.Api.Generated
             }
             finally
             {
-                if (disposeHttpClient_)
-                    httpClient_.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
         
@@ -393,8 +393,8 @@ namespace ElvaVel.Core.Api.Generated
         {
             // This method takes no parameters, so it performs no argument checks; only the
             // cancellation token varies between calls.
-            var httpClient_ = _httpClient;
-            var disposeHttpClient_ = false;
+            var client_ = _httpClient;
+            var disposeClient_ = false;
             try
             {
                 using (var request_ = new global::System.Net.Http.HttpRequestMessage())
@@ -411,7 +411,7 @@ namespace ElvaVel.Core.Api.Generated
                     var url_ = urlBuilder_.ToString();
                     request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                     
-                    var response_ = await httpClient_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
                     var disposeResponse_ = true;
                     try
                     {
@@ -466,8 +466,8 @@ namespace ElvaVel.Core.Api.Generated
             }
             finally
             {
-                if (disposeHttpClient_)
-                    httpClient_.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
         
@@ -484,8 +484,8 @@ namespace ElvaVel.Core.Api.Generated
             if (server == null)
                 throw new global::System.ArgumentNullException("server");
     
-            var httpClient_ = _httpClient;
-            var disposeHttpClient_ = false;
+            var client_ = _httpClient;
+            var disposeClient_ = false;
             try
             {
                 using (var request_ = new global::System.Net.Http.HttpRequestMessage())
@@ -510,7 +510,7 @@ namespace ElvaVel.Core.Api.Generated
                     
                     // Nothing in this method repeats the request. A caller that retries after an
                     // exception may cause a second POST to reach the server.
-                    var response_ = await httpClient_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
                     var disposeResponse_ = true;
                     try
                     {
@@ -580,8 +580,8 @@ namespace ElvaVel.Core.Api.Generated
             }
             finally
             {
-                if (disposeHttpClient_)
-                    httpClient_.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
         
@@ -598,8 +598,8 @@ namespace ElvaVel.Core.Api.Generated
             if (server == null)
                 throw new global::System.ArgumentNullException("server");
     
-            var httpClient_ = _httpClient;
-            var disposeHttpClient_ = false;
+            var client_ = _httpClient;
+            var disposeClient_ = false;
             try
             {
                 using (var request_ = new global::System.Net.Http.HttpRequestMessage())
@@ -619,7 +619,7 @@ namespace ElvaVel.Core.Api.Generated
                     var url_ = urlBuilder_.ToString();
                     request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                     
-                    var response_ = await httpClient_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
                     var disposeResponse_ = true;
                     try
                     {
@@ -686,8 +686,8 @@ namespace ElvaVel.Core.Api.Generated
             }
             finally
             {
-                if (disposeHttpClient_)
-                    httpClient_.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
         
@@ -701,8 +701,8 @@ namespace ElvaVel.Core.Api.Generated
             // This method has no arguments and neither a 401 nor a 404 branch. Only a 2xx status
             // returns, and every other status, 401 included, throws the plain
             // GeneratedApiException with the raw text.
-            var httpClient_ = _httpClient;
-            var disposeHttpClient_ = false;
+            var client_ = _httpClient;
+            var disposeClient_ = false;
             try
             {
                 using (var request_ = new global::System.Net.Http.HttpRequestMessage())
@@ -718,7 +718,7 @@ namespace ElvaVel.Core.Api.Generated
                     var url_ = urlBuilder_.ToString();
                     request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                     
-                    var response_ = await httpClient_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
                     var disposeResponse_ = true;
                     try
                     {
@@ -761,8 +761,8 @@ namespace ElvaVel.Core.Api.Generated
             }
             finally
             {
-                if (disposeHttpClient_)
-                    httpClient_.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
         
@@ -776,8 +776,8 @@ namespace ElvaVel.Core.Api.Generated
         {
             // The structure matches the status call, except that the path is the fixed segment
             // live.
-            var httpClient_ = _httpClient;
-            var disposeHttpClient_ = false;
+            var client_ = _httpClient;
+            var disposeClient_ = false;
             try
             {
                 using (var request_ = new global::System.Net.Http.HttpRequestMessage())
@@ -793,7 +793,7 @@ namespace ElvaVel.Core.Api.Generated
                     var url_ = urlBuilder_.ToString();
                     request_.RequestUri = new global::System.Uri(url_, global::System.UriKind.RelativeOrAbsolute);
                     
-                    var response_ = await httpClient_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
+                    var response_ = await client_.SendAsync(request_, global::System.Net.Http.HttpCompletionOption.ResponseHeadersRead, cancellationToken).ConfigureAwait(false);
                     var disposeResponse_ = true;
                     try
                     {
@@ -836,8 +836,8 @@ namespace ElvaVel.Core.Api.Generated
             }
             finally
             {
-                if (disposeHttpClient_)
-                    httpClient_.Dispose();
+                if (disposeClient_)
+                    client_.Dispose();
             }
         }
     }
